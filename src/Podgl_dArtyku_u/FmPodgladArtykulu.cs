@@ -34,6 +34,7 @@ namespace SelroTro.PodgladArtykulu
 
             komunikaty = new CLKomunikaty();
             WypelnijEtykiety();
+            ActiveControl = edKodKreskowy;
         }
 
         private void KonstruktorModulu()
@@ -123,7 +124,7 @@ namespace SelroTro.PodgladArtykulu
         {
             if (CLArtykul.KatalogProfi == null)
             {
-				string hostpro = "https://katalog.example";
+				string hostpro = System.Configuration.ConfigurationManager.AppSettings["hostpro"] ?? "https://katalog.example";
 				var customerpro = "CUSTOMER_NUMBER";
 				var brancheidpro = "BRANCH_ID";
 
@@ -167,6 +168,7 @@ namespace SelroTro.PodgladArtykulu
                             return;
 
                         artykul = fmArtykuly.ZwrocWybranyArtykul();
+                        ZwrocDaneMagazynoweArtykulu();
                         if (!artykul.DodajKodKreskowy(kodKreskowy))
                         {
                             komunikaty.Blad(2236);
@@ -380,6 +382,7 @@ namespace SelroTro.PodgladArtykulu
                 return;
 
             artykul = fmArtykuly.ZwrocWybranyArtykul();
+            ZwrocDaneMagazynoweArtykulu();
 
             if (tcDaneArtykulu.SelectedTab == pageDaneKatalogowe)
             {
