@@ -1,0 +1,130 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SelroTro.FormatkiOgolne;
+using SelroTro.PodgladArtykulu;
+using Xunit;
+
+namespace SelroTro.Testy
+{
+    // Każdy test z zaślepką katalogu Profi (stubs/KatalogProfi) pod adresem z App.config.
+    public class KatalogTesty : IDisposable
+    {
+        readonly Process zaslepka = Process.Start(new ProcessStartInfo("mono", "KatalogProfi.exe http://localhost:8765/")
+        {
+            UseShellExecute = false,
+            RedirectStandardOutput = true,
+            WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory
+        });
+
+        public KatalogTesty()
+        {
+            zaslepka.StandardOutput.ReadLine();
+        }
+
+        public void Dispose()
+        {
+            if (!zaslepka.HasExited)
+                zaslepka.Kill();
+            zaslepka.WaitForExit();
+        }
+
+        static void NaZakladceKatalogu(FmPodgladArtykulu fm, string kod)
+        {
+            Pomoc.Skanuj(fm, kod);
+            fm.UstawZakladke(FmPodgladArtykulu.ePageDane.Katalog);
+            Pomoc.Czekaj(() => Pomoc.Pole<Control>(fm, "flowPanelDaneKatalogowe").Visible || Pomoc.Pole<Control>(fm, "lblBrakDanych").Visible);
+        }
+
+        static int SzerokoscObrazu(FmPodgladArtykulu fm)
+        {
+            return Pomoc.Pole<PictureBox>(fm, "pbGrafika").Image.Width;
+        }
+
+        [Fact]
+        public void ZakladkaKatalogu_GrupaNazwaKryteriaIPierwszyObrazJPG()
+        {
+            Pomoc.ZOknem(fm =>
+            {
+                NaZakladceKatalogu(fm, "5901234123457");
+
+                Assert.Equal("Filtry / Filtr oleju", Pomoc.Tekst(fm, "lblGrupaTecDocWartosc"));
+                Assert.Equal("Filtr oleju", Pomoc.Tekst(fm, "lblNazwaTecDocWartosc"));
+                Assert.Equal(new[]
+                {
+                    new[] { "Wysokość [mm]", "86" },
+                    new[] { "Średnica zewnętrzna [mm]", "76" },
+                    new[] { "Gwint", "3/4-16 UNF" }
+                }, Pomoc.Wiersze(Pomoc.Pole<ListView>(fm, "lvKryteria")));
+                Assert.Equal(120, SzerokoscObrazu(fm));
+            });
+        }
+
+        [Fact]
+        public void Strzalki_PrzechodzaPoObrazachJPG_IWylaczajaSieNaKoncach()
+        {
+            Pomoc.ZOknem(fm =>
+            {
+                var nastepny = Pomoc.Pole<Button>(fm, "btnNastepnyObraz");
+                var poprzedni = Pomoc.Pole<Button>(fm, "btnPoprzedniObraz");
+                NaZakladceKatalogu(fm, "5901234123457");
+                Assert.Equal(new[] { true, false }, new[] { nastepny.Enabled, poprzedni.Enabled });
+
+                nastepny.PerformClick();
+                Assert.Equal(160, SzerokoscObrazu(fm));
+                nastepny.PerformClick();
+                Assert.Equal(200, SzerokoscObrazu(fm));
+                Assert.Equal(new[] { false, true }, new[] { nastepny.Enabled, poprzedni.Enabled });
+
+                poprzedni.PerformClick();
+                poprzedni.PerformClick();
+                Assert.Equal(120, SzerokoscObrazu(fm));
+                Assert.Equal(new[] { true, false }, new[] { nastepny.Enabled, poprzedni.Enabled });
+            });
+        }
+
+        [Fact]
+        public void KlikNaObraz_OtwieraGoWFmGrafika()
+        {
+            Pomoc.ZOknem(fm =>
+            {
+                Image pokazany = null;
+                var obraz = Pomoc.Pole<PictureBox>(fm, "pbGrafika");
+                NaZakladceKatalogu(fm, "5901234123457");
+                Pomoc.Odpowiadaj(okno =>
+                {
+                    Assert.IsType<FmGrafika>(okno);
+                    pokazany = okno.Controls.OfType<PictureBox>().Single().Image;
+                    okno.Close();
+                });
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(obraz, new object[] { EventArgs.Empty });
+
+                Assert.Same(obraz.Image, pokazany);
+            });
+        }
+
+        [Fact]
+        public void ArtykulNieznanyKatalogowi_BrakDanych()
+        {
+            Pomoc.ZOknem(fm =>
+            {
+                NaZakladceKatalogu(fm, "5907654000026");
+                Assert.True(Pomoc.Pole<Control>(fm, "lblBrakDanych").Visible);
+            });
+        }
+
+        [Fact]
+        public void KatalogNieOdpowiada_BrakDanych()
+        {
+            Dispose();
+            Pomoc.ZOknem(fm =>
+            {
+                NaZakladceKatalogu(fm, "5901234123457");
+                Assert.True(Pomoc.Pole<Control>(fm, "lblBrakDanych").Visible);
+            });
+        }
+    }
+}
