@@ -1,10 +1,13 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using SelroTro.Artykuly;
 using SelroTro.FormatkiOgolne;
+using SelroTro.Ogolne;
 using SelroTro.PodgladArtykulu;
 using Xunit;
 
@@ -114,6 +117,31 @@ namespace SelroTro.Testy
                 NaZakladceKatalogu(fm, "5907654000026");
                 Assert.True(Pomoc.Pole<Control>(fm, "lblBrakDanych").Visible);
             });
+        }
+
+        // Konto MPF bez numeru klienta (katalog nie powstaje) i adres katalogu bez http:// (pobieranie rzuca wyjątek).
+        [Theory]
+        [InlineData("MPF|-1||12\n", null)]
+        [InlineData("MPF|-1|400123|12\n", "localhost:8765")]
+        public void KatalogNieUtworzonyAlboPobieranieRzuca_BrakDanych(string dostawcy, string adres)
+        {
+            var plik = Path.Combine(Pomoc.Dane, "DostawcyOnLine.txt");
+            var zapisani = File.ReadAllText(plik);
+            File.WriteAllText(plik, dostawcy);
+            CLArtykul.KatalogProfi = adres == null ? null : new ClProfiKatalog(adres, "400123", "12");
+            try
+            {
+                Pomoc.ZOknem(fm =>
+                {
+                    NaZakladceKatalogu(fm, "5901234123457");
+                    Assert.True(Pomoc.Pole<Control>(fm, "lblBrakDanych").Visible);
+                });
+            }
+            finally
+            {
+                File.WriteAllText(plik, zapisani);
+                CLArtykul.KatalogProfi = null;
+            }
         }
 
         [Fact]

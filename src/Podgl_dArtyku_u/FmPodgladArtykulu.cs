@@ -254,7 +254,7 @@ namespace SelroTro.PodgladArtykulu
 
         private void bwDaneKatalogowe_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            var doc = CLArtykul.KatalogProfi.Get(artykul.ArtKatalogId);
+            var doc = CLArtykul.KatalogProfi?.Get(artykul.ArtKatalogId);
 
             if (doc == null)
             {
@@ -266,7 +266,7 @@ namespace SelroTro.PodgladArtykulu
 
         private void bwDaneKatalogowe_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            if (e.Result == null)
+            if (e.Error != null || e.Result == null)
             {
                 pbDaneKatalogoweProgress.Visible = false;
                 flowPanelDaneKatalogowe.Visible = false;
