@@ -119,6 +119,26 @@ namespace SelroTro.Testy
             });
         }
 
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void NowyArtykulNaZaladowanejZakladceKatalogu_PrzyciskiemSzukajAlboSkanem_PokazujeJegoKatalog(bool przyciskSzukaj)
+        {
+            Pomoc.ZOknem(fm =>
+            {
+                NaZakladceKatalogu(fm, "5901234123457");
+                if (przyciskSzukaj)
+                {
+                    Pomoc.Odpowiadaj(Pomoc.WybierzArtykul("NGK BKR6E"));
+                    Pomoc.Pole<Button>(fm, "button1").PerformClick();
+                }
+                else
+                    Pomoc.Skanuj(fm, "PBR10000045");
+
+                Pomoc.Czekaj(() => Pomoc.Tekst(fm, "lblGrupaTecDocWartosc") == "Układ zapłonowy / Świeca zapłonowa");
+            });
+        }
+
         // Konto MPF bez numeru klienta (katalog nie powstaje) i adres katalogu bez http:// (pobieranie rzuca wyjątek).
         [Theory]
         [InlineData("MPF|-1||12\n", null)]

@@ -158,6 +158,8 @@ namespace SelroTro.PodgladArtykulu
                     {
                         ZwrocDaneMagazynoweArtykulu();
                         WypelnijDaneOgolne();
+                        if (tcDaneArtykulu.SelectedTab == pageDaneKatalogowe && !bwDaneKatalogowe.IsBusy)
+                            WypelnijDaneKatalogowe();
                     }
                     else
                     {
@@ -383,6 +385,7 @@ namespace SelroTro.PodgladArtykulu
 
             artykul = fmArtykuly.ZwrocWybranyArtykul();
             ZwrocDaneMagazynoweArtykulu();
+            daneKatalogoweZaladowane = false;
 
             if (tcDaneArtykulu.SelectedTab == pageDaneKatalogowe)
             {
