@@ -56,6 +56,9 @@ namespace SelroTro.Testy
 
                 Assert.Equal(kody, File.ReadAllText(plikKodow));
                 Assert.Equal("-", Pomoc.Tekst(fm, "lblIndeksWartosc"));
+
+                Pomoc.Skanuj(fm, "5901234123457");
+                Assert.Equal("0986452041", Pomoc.Tekst(fm, "lblIndeksWartosc"));
             });
         }
 
@@ -75,6 +78,9 @@ namespace SelroTro.Testy
                 Pomoc.Skanuj(fm, NieznanyKod);
 
                 Assert.Equal(new[] { Teksty.ZwrocTekst(2236) }, komunikaty);
+
+                Pomoc.Skanuj(fm, "5901234123457");
+                Assert.Equal("0986452041", Pomoc.Tekst(fm, "lblIndeksWartosc"));
             });
         }
 

@@ -150,41 +150,47 @@ namespace SelroTro.PodgladArtykulu
         {
             if (e.KeyChar == '\r')
             {
-                if (WeryfikujKod(kodKreskowy))
+                try
                 {
-                    artykul = CLArtykul.ZwrocArtykul(kodKreskowy, 0, false, 1);
-
-                    if (artykul != null)
+                    if (WeryfikujKod(kodKreskowy))
                     {
-                        ZwrocDaneMagazynoweArtykulu();
-                        WypelnijDaneOgolne();
-                        if (tcDaneArtykulu.SelectedTab == pageDaneKatalogowe && !bwDaneKatalogowe.IsBusy)
-                            WypelnijDaneKatalogowe();
+                        artykul = CLArtykul.ZwrocArtykul(kodKreskowy, 0, false, 1);
+
+                        if (artykul != null)
+                        {
+                            ZwrocDaneMagazynoweArtykulu();
+                            WypelnijDaneOgolne();
+                            if (tcDaneArtykulu.SelectedTab == pageDaneKatalogowe && !bwDaneKatalogowe.IsBusy)
+                                WypelnijDaneKatalogowe();
+                        }
+                        else
+                        {
+                            if (komunikaty.Pytanie(1845) != DialogResult.Yes) return;
+                            var fmArtykuly = new FmArtykuly(new object()) {Wybor_Enter = true};
+
+                            if (fmArtykuly.ShowDialog() != DialogResult.OK)
+                                return;
+
+                            artykul = fmArtykuly.ZwrocWybranyArtykul();
+                            ZwrocDaneMagazynoweArtykulu();
+                            if (!artykul.DodajKodKreskowy(kodKreskowy))
+                            {
+                                komunikaty.Blad(2236);
+                                return;
+                            }
+                            komunikaty.Informacja(komunikaty.ZwrocTekst(1846) + artykul.PrefiksIndeks);
+                        }
                     }
                     else
                     {
-                        if (komunikaty.Pytanie(1845) != DialogResult.Yes) return;
-                        var fmArtykuly = new FmArtykuly(new object()) {Wybor_Enter = true};
-
-                        if (fmArtykuly.ShowDialog() != DialogResult.OK)
-                            return;
-
-                        artykul = fmArtykuly.ZwrocWybranyArtykul();
-                        ZwrocDaneMagazynoweArtykulu();
-                        if (!artykul.DodajKodKreskowy(kodKreskowy))
-                        {
-                            komunikaty.Blad(2236);
-                            return;
-                        }
-                        komunikaty.Informacja(komunikaty.ZwrocTekst(1846) + artykul.PrefiksIndeks);
+                        WyczyscjDaneOgolne();
                     }
                 }
-                else
+                finally
                 {
-                    WyczyscjDaneOgolne();
+                    kodKreskowy = string.Empty;
+                    edKodKreskowy.Text = string.Empty;
                 }
-                kodKreskowy = string.Empty;
-                edKodKreskowy.Text = string.Empty;
             }
             else
             {
