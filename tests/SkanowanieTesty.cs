@@ -36,6 +36,7 @@ namespace SelroTro.Testy
         [Theory]
         [InlineData("MP20000011", "GDB1330")]
         [InlineData("PBR10000045", "BKR6E")]
+        [InlineData("pbr10000045", "BKR6E")]
         public void KodWewnetrzny_SzukanyBezPrzedrostka(string kod, string indeks)
         {
             Pomoc.ZOknem(fm =>

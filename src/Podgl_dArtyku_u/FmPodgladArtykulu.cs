@@ -225,7 +225,7 @@ namespace SelroTro.PodgladArtykulu
             if (CLOgolne.PrzeliczSumeKontrolna(kod))
             {
                 if (kod.ToUpper().Substring(0, 2) == "MP") kodKreskowy = kod.Substring(2);
-                else if (kod.StartsWith("PBR")) kodKreskowy = kod.Substring(3);
+                else if (kod.ToUpper().StartsWith("PBR")) kodKreskowy = kod.Substring(3);
 
                 return true;
             }
