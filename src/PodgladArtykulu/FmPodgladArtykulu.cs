@@ -106,7 +106,7 @@ namespace SelroTro.PodgladArtykulu
             pbDaneKatalogoweProgress.Visible = true;
         }
 
-        private void WyczyscjDaneOgolne()
+        private void WyczyscDaneOgolne()
         {
             lblPrefiksWartosc.Text = string.Empty;
             lblIndeksWartosc.Text = string.Empty;
@@ -183,7 +183,7 @@ namespace SelroTro.PodgladArtykulu
                     }
                     else
                     {
-                        WyczyscjDaneOgolne();
+                        WyczyscDaneOgolne();
                     }
                 }
                 finally
