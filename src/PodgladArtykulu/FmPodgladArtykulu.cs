@@ -204,7 +204,7 @@ namespace SelroTro.PodgladArtykulu
             artykul.Magazyny = new System.Collections.Generic.Dictionary<int, CLDaneMagazynowe>();
             CLDaneMagazynowe daneMagazynowe;
 
-            var wynik = zwArtykul.ZaladujDaneMagazynowe(int.Parse(artykul.Art_id.ToString()));
+            var wynik = zwArtykul.ZaladujDaneMagazynowe(artykul.Art_id);
 
             for (var i = 1; i <= wynik.Length; i++)
             {
