@@ -262,14 +262,7 @@ namespace SelroTro.PodgladArtykulu
 
         private void bwDaneKatalogowe_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            var doc = CLArtykul.KatalogProfi?.Get(artykul.ArtKatalogId);
-
-            if (doc == null)
-            {
-                e.Result = null;
-                return;
-            }
-            e.Result = doc;
+            e.Result = CLArtykul.KatalogProfi?.Get(artykul.ArtKatalogId);
         }
 
         private void bwDaneKatalogowe_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
