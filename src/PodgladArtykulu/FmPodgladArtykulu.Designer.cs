@@ -2,7 +2,7 @@ namespace SelroTro.PodgladArtykulu
 {
     partial class FmPodgladArtykulu
     {
-        private System.ComponentModel.IContainer components;
+        private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {
